@@ -3,6 +3,346 @@
 namespace AxCCubeX4 {
 
 
+    public class AxContourCubeX : System.Windows.Forms.AxHost {
+        
+        private AxContourCubeXEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxContourCubeX() : 
+                base(typeof(CCubeX4.ContourCubeXClass).GUID.ToString()) {
+        }
+        
+        public event IContourGridEvents_OnFactCellEnterEventHandler OnFactCellEnter;
+        
+        public event IContourGridEvents_OnMicrocubeLoadedEventHandler OnMicrocubeLoaded;
+        
+        public event IContourGridEvents_OnErrorLoadingMicrocubeEventHandler OnErrorLoadingMicrocube;
+        
+        public event IContourGridEvents_OnContextPopupEventHandler OnContextPopup;
+        
+        public event IContourGridEvents_OnDimTitleClickEventHandler OnDimTitleClick;
+        
+        public event IContourGridEvents_OnDimTitleDblClickEventHandler OnDimTitleDblClick;
+        
+        public event IContourGridEvents_OnBeforeOpenSearchFormEventHandler OnBeforeOpenSearchForm;
+        
+        public event System.EventHandler BeforeOpen;
+        
+        public event System.EventHandler AfterOpen;
+        
+        public event System.EventHandler BeforeClose;
+        
+        public event System.EventHandler AfterClose;
+        
+        public event System.EventHandler OnLoadCube;
+        
+        public event System.EventHandler OnCubeLoaded;
+        
+        public event IContourGridEvents_OnActionWaitStartEventHandler OnActionWaitStart;
+        
+        public event IContourGridEvents_OnActionWaitFinishEventHandler OnActionWaitFinish;
+        
+        public event System.EventHandler OnLayoutChanged;
+        
+        public event IContourGridEvents_OnBeforeOpenFilterEventHandler OnBeforeOpenFilter;
+        
+        public event IContourGridEvents_OnBeforeOpenFactsEventHandler OnBeforeOpenFacts;
+        
+        public event IContourGridEvents_OnDimValueClickEventHandler OnDimValueClick;
+        
+        public event IContourGridEvents_OnDimValueDblClickEventHandler OnDimValueDblClick;
+        
+        public new event System.EventHandler OnClick;
+        
+        public event System.EventHandler OnDblClick;
+        
+        public event IContourGridEvents_OnFactCellClickEventHandler OnFactCellClick;
+        
+        public event IContourGridEvents_OnFactCellDblClickEventHandler OnFactCellDblClick;
+        
+        public event IContourGridEvents_BeforeMoveDimensionEventHandler BeforeMoveDimension;
+        
+        public event IContourGridEvents_MouseDownEventHandler MouseDownEvent;
+        
+        public event IContourGridEvents_MouseMoveEventHandler MouseMoveEvent;
+        
+        public event IContourGridEvents_MouseUpEventHandler MouseUpEvent;
+        
+        public event IContourGridEvents_KeyDownEventHandler KeyDownEvent;
+        
+        public event IContourGridEvents_KeyPressEventHandler KeyPressEvent;
+        
+        public event IContourGridEvents_KeyUpEventHandler KeyUpEvent;
+        
+        public event System.EventHandler AfterMoveDimension;
+        
+        public event System.EventHandler OnFiltered;
+        
+        public event IContourGridEvents_OnFactStateChangedEventHandler OnFactStateChanged;
+        
+        public event IContourGridEvents_OnErrorLoadingCubeEventHandler OnErrorLoadingCube;
+        
+        public event IContourGridEvents_OnDimMappingEventHandler OnDimMapping;
+        
+        public event IContourGridEvents_OnFactHeadingClickEventHandler OnFactHeadingClick;
+        
+        public event IContourGridEvents_OnFactHeadingDblClickEventHandler OnFactHeadingDblClick;
+        
+        public event IContourGridEvents_OnExceptionEventHandler OnException;
+        
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxContourCubeXEventMulticaster(this);
+                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(CCubeX4.IContourGridEvents));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        internal void RaiseOnOnFactCellEnter(object sender, IContourGridEvents_OnFactCellEnterEvent e) {
+            if ((this.OnFactCellEnter != null)) {
+                this.OnFactCellEnter(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnMicrocubeLoaded(object sender, IContourGridEvents_OnMicrocubeLoadedEvent e) {
+            if ((this.OnMicrocubeLoaded != null)) {
+                this.OnMicrocubeLoaded(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnErrorLoadingMicrocube(object sender, IContourGridEvents_OnErrorLoadingMicrocubeEvent e) {
+            if ((this.OnErrorLoadingMicrocube != null)) {
+                this.OnErrorLoadingMicrocube(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnContextPopup(object sender, IContourGridEvents_OnContextPopupEvent e) {
+            if ((this.OnContextPopup != null)) {
+                this.OnContextPopup(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDimTitleClick(object sender, IContourGridEvents_OnDimTitleClickEvent e) {
+            if ((this.OnDimTitleClick != null)) {
+                this.OnDimTitleClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDimTitleDblClick(object sender, IContourGridEvents_OnDimTitleDblClickEvent e) {
+            if ((this.OnDimTitleDblClick != null)) {
+                this.OnDimTitleDblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnBeforeOpenSearchForm(object sender, IContourGridEvents_OnBeforeOpenSearchFormEvent e) {
+            if ((this.OnBeforeOpenSearchForm != null)) {
+                this.OnBeforeOpenSearchForm(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeOpen(object sender, System.EventArgs e) {
+            if ((this.BeforeOpen != null)) {
+                this.BeforeOpen(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAfterOpen(object sender, System.EventArgs e) {
+            if ((this.AfterOpen != null)) {
+                this.AfterOpen(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeClose(object sender, System.EventArgs e) {
+            if ((this.BeforeClose != null)) {
+                this.BeforeClose(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAfterClose(object sender, System.EventArgs e) {
+            if ((this.AfterClose != null)) {
+                this.AfterClose(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnLoadCube(object sender, System.EventArgs e) {
+            if ((this.OnLoadCube != null)) {
+                this.OnLoadCube(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCubeLoaded(object sender, System.EventArgs e) {
+            if ((this.OnCubeLoaded != null)) {
+                this.OnCubeLoaded(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnActionWaitStart(object sender, IContourGridEvents_OnActionWaitStartEvent e) {
+            if ((this.OnActionWaitStart != null)) {
+                this.OnActionWaitStart(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnActionWaitFinish(object sender, IContourGridEvents_OnActionWaitFinishEvent e) {
+            if ((this.OnActionWaitFinish != null)) {
+                this.OnActionWaitFinish(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnLayoutChanged(object sender, System.EventArgs e) {
+            if ((this.OnLayoutChanged != null)) {
+                this.OnLayoutChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnBeforeOpenFilter(object sender, IContourGridEvents_OnBeforeOpenFilterEvent e) {
+            if ((this.OnBeforeOpenFilter != null)) {
+                this.OnBeforeOpenFilter(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnBeforeOpenFacts(object sender, IContourGridEvents_OnBeforeOpenFactsEvent e) {
+            if ((this.OnBeforeOpenFacts != null)) {
+                this.OnBeforeOpenFacts(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDimValueClick(object sender, IContourGridEvents_OnDimValueClickEvent e) {
+            if ((this.OnDimValueClick != null)) {
+                this.OnDimValueClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDimValueDblClick(object sender, IContourGridEvents_OnDimValueDblClickEvent e) {
+            if ((this.OnDimValueDblClick != null)) {
+                this.OnDimValueDblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnClick(object sender, System.EventArgs e) {
+            if ((this.OnClick != null)) {
+                this.OnClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDblClick(object sender, System.EventArgs e) {
+            if ((this.OnDblClick != null)) {
+                this.OnDblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFactCellClick(object sender, IContourGridEvents_OnFactCellClickEvent e) {
+            if ((this.OnFactCellClick != null)) {
+                this.OnFactCellClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFactCellDblClick(object sender, IContourGridEvents_OnFactCellDblClickEvent e) {
+            if ((this.OnFactCellDblClick != null)) {
+                this.OnFactCellDblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeMoveDimension(object sender, IContourGridEvents_BeforeMoveDimensionEvent e) {
+            if ((this.BeforeMoveDimension != null)) {
+                this.BeforeMoveDimension(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseDownEvent(object sender, IContourGridEvents_MouseDownEvent e) {
+            if ((this.MouseDownEvent != null)) {
+                this.MouseDownEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseMoveEvent(object sender, IContourGridEvents_MouseMoveEvent e) {
+            if ((this.MouseMoveEvent != null)) {
+                this.MouseMoveEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseUpEvent(object sender, IContourGridEvents_MouseUpEvent e) {
+            if ((this.MouseUpEvent != null)) {
+                this.MouseUpEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyDownEvent(object sender, IContourGridEvents_KeyDownEvent e) {
+            if ((this.KeyDownEvent != null)) {
+                this.KeyDownEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyPressEvent(object sender, IContourGridEvents_KeyPressEvent e) {
+            if ((this.KeyPressEvent != null)) {
+                this.KeyPressEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyUpEvent(object sender, IContourGridEvents_KeyUpEvent e) {
+            if ((this.KeyUpEvent != null)) {
+                this.KeyUpEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAfterMoveDimension(object sender, System.EventArgs e) {
+            if ((this.AfterMoveDimension != null)) {
+                this.AfterMoveDimension(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFiltered(object sender, System.EventArgs e) {
+            if ((this.OnFiltered != null)) {
+                this.OnFiltered(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFactStateChanged(object sender, IContourGridEvents_OnFactStateChangedEvent e) {
+            if ((this.OnFactStateChanged != null)) {
+                this.OnFactStateChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnErrorLoadingCube(object sender, IContourGridEvents_OnErrorLoadingCubeEvent e) {
+            if ((this.OnErrorLoadingCube != null)) {
+                this.OnErrorLoadingCube(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDimMapping(object sender, IContourGridEvents_OnDimMappingEvent e) {
+            if ((this.OnDimMapping != null)) {
+                this.OnDimMapping(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFactHeadingClick(object sender, IContourGridEvents_OnFactHeadingClickEvent e) {
+            if ((this.OnFactHeadingClick != null)) {
+                this.OnFactHeadingClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnFactHeadingDblClick(object sender, IContourGridEvents_OnFactHeadingDblClickEvent e) {
+            if ((this.OnFactHeadingDblClick != null)) {
+                this.OnFactHeadingDblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnException(object sender, IContourGridEvents_OnExceptionEvent e) {
+            if ((this.OnException != null)) {
+                this.OnException(sender, e);
+            }
+        }
+    }
+    
     public class IContourGridEvents_OnFactCellEnterEvent {
         
         public CCubeX4.IGridCell gridCell;
