@@ -720,34 +720,34 @@ namespace AxCCubeX4 {
         }
         
         public virtual void BeforeOpen() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnBeforeOpen(parent, e);
-	}
+        }
         
         public virtual void AfterOpen() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnAfterOpen(parent, e);
-	}
+        }
         
         public virtual void BeforeClose() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnBeforeClose(parent, e);
-	}
+        }
         
         public virtual void AfterClose() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnAfterClose(parent, e);
-	}
+        }
         
         public virtual void OnLoadCube() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnOnLoadCube(parent, e);
-	}
+        }
         
         public virtual void OnCubeLoaded() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnOnCubeLoaded(parent, e);
-	}
+        }
         
         public virtual void OnActionWaitStart(CCubeX4.TxWaitActionType actionType, CCubeX4.IBoolean callDefault) {
             IContourGridEvents_OnActionWaitStartEvent e = new IContourGridEvents_OnActionWaitStartEvent(actionType, callDefault);
@@ -760,9 +760,9 @@ namespace AxCCubeX4 {
         }
         
         public virtual void OnLayoutChanged() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnOnLayoutChanged(parent, e);
-	}
+        }
         
         public virtual void OnBeforeOpenFilter(CCubeX4.IViewDim viewDim, CCubeX4.IBoolean allowOpen) {
             IContourGridEvents_OnBeforeOpenFilterEvent e = new IContourGridEvents_OnBeforeOpenFilterEvent(viewDim, allowOpen);
@@ -785,14 +785,14 @@ namespace AxCCubeX4 {
         }
         
         public virtual void OnClick() {
-	    System.EventArgs e = new System.EventArgs();
-              parent.RaiseOnOnClick(parent, e);
-	}
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnOnClick(parent, e);
+        }
         
         public virtual void OnDblClick() {
-	    System.EventArgs e = new System.EventArgs();
-              parent.RaiseOnOnDblClick(parent, e);
-	}
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnOnDblClick(parent, e);
+        }
         
         public virtual void OnFactCellClick(CCubeX4.IGridCell gridCell) {
             IContourGridEvents_OnFactCellClickEvent e = new IContourGridEvents_OnFactCellClickEvent(gridCell);
@@ -840,14 +840,14 @@ namespace AxCCubeX4 {
         }
         
         public virtual void AfterMoveDimension() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnAfterMoveDimension(parent, e);
-	}
+        }
         
         public virtual void OnFiltered() {
-	    System.EventArgs e = new System.EventArgs();
+            System.EventArgs e = new System.EventArgs();
             parent.RaiseOnOnFiltered(parent, e);
-	}
+        }
         
         public virtual void OnFactStateChanged(CCubeX4.IContourView view) {
             IContourGridEvents_OnFactStateChangedEvent e = new IContourGridEvents_OnFactStateChangedEvent(view);
