@@ -626,7 +626,7 @@ namespace AxCCubeX4 {
         
         public CCubeX4.IViewDim viewDim;
         
-        public System.String key;
+        public string key;
         
         public CCubeX4.IString value;
         
