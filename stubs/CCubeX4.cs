@@ -69,12 +69,12 @@ namespace CCubeX4 {
         void OnFactCellClick(IGridCell gridCell);
         void OnFactCellDblClick(IGridCell gridCell);
         void BeforeMoveDimension(IViewDim viewDim, TxDimAxis newAxis, int newPos, IBoolean cancel);
-        void MouseDown(int button, int register, int x, int y);
-        void MouseMove(int register, int x, int y);
-        void MouseUp(int button, int register, int x, int y);
-        void KeyDown(int keyCode, int register);
+        void MouseDown(int button, int shift, int x, int y);
+        void MouseMove(int shift, int x, int y);
+        void MouseUp(int button, int shift, int x, int y);
+        void KeyDown(int keyCode, int shift);
         void KeyPress(int keyASCII);
-        void KeyUp(int keyCode, int register);
+        void KeyUp(int keyCode, int shift);
         void AfterMoveDimension();
         void OnFiltered();
         void OnFactStateChanged(IContourView view);

@@ -122,12 +122,12 @@ public class AxContourCubeXTests {
 
     [Fact]
     public void MouseAndKeyEventsReachTheirHandlers() {
-        grid.MouseDownEvent += (s, e) => got.Add(new object[] { s, "MouseDown", e.button, e.register, e.x, e.y });
-        grid.MouseMoveEvent += (s, e) => got.Add(new object[] { s, "MouseMove", e.register, e.x, e.y });
-        grid.MouseUpEvent += (s, e) => got.Add(new object[] { s, "MouseUp", e.button, e.register, e.x, e.y });
-        grid.KeyDownEvent += (s, e) => got.Add(new object[] { s, "KeyDown", e.keyCode, e.register });
+        grid.MouseDownEvent += (s, e) => got.Add(new object[] { s, "MouseDown", e.button, e.shift, e.x, e.y });
+        grid.MouseMoveEvent += (s, e) => got.Add(new object[] { s, "MouseMove", e.shift, e.x, e.y });
+        grid.MouseUpEvent += (s, e) => got.Add(new object[] { s, "MouseUp", e.button, e.shift, e.x, e.y });
+        grid.KeyDownEvent += (s, e) => got.Add(new object[] { s, "KeyDown", e.keyCode, e.shift });
         grid.KeyPressEvent += (s, e) => got.Add(new object[] { s, "KeyPress", e.keyASCII });
-        grid.KeyUpEvent += (s, e) => got.Add(new object[] { s, "KeyUp", e.keyCode, e.register });
+        grid.KeyUpEvent += (s, e) => got.Add(new object[] { s, "KeyUp", e.keyCode, e.shift });
         grid.OnClick += (s, e) => got.Add(new object[] { s, "Click" });
         grid.OnDblClick += (s, e) => got.Add(new object[] { s, "DblClick" });
         sink.MouseDown(1, 2, 3, 4);

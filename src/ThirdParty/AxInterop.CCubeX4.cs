@@ -521,15 +521,15 @@ namespace AxCCubeX4 {
         
         public int button;
         
-        public int register;
+        public int shift;
         
         public int x;
         
         public int y;
         
-        public IContourGridEvents_MouseDownEvent(int button, int register, int x, int y) {
+        public IContourGridEvents_MouseDownEvent(int button, int shift, int x, int y) {
             this.button = button;
-            this.register = register;
+            this.shift = shift;
             this.x = x;
             this.y = y;
         }
@@ -537,14 +537,14 @@ namespace AxCCubeX4 {
     
     public class IContourGridEvents_MouseMoveEvent {
         
-        public int register;
+        public int shift;
         
         public int x;
         
         public int y;
         
-        public IContourGridEvents_MouseMoveEvent(int register, int x, int y) {
-            this.register = register;
+        public IContourGridEvents_MouseMoveEvent(int shift, int x, int y) {
+            this.shift = shift;
             this.x = x;
             this.y = y;
         }
@@ -554,15 +554,15 @@ namespace AxCCubeX4 {
         
         public int button;
         
-        public int register;
+        public int shift;
         
         public int x;
         
         public int y;
         
-        public IContourGridEvents_MouseUpEvent(int button, int register, int x, int y) {
+        public IContourGridEvents_MouseUpEvent(int button, int shift, int x, int y) {
             this.button = button;
-            this.register = register;
+            this.shift = shift;
             this.x = x;
             this.y = y;
         }
@@ -572,11 +572,11 @@ namespace AxCCubeX4 {
         
         public int keyCode;
 
-        public int register;
+        public int shift;
         
-        public IContourGridEvents_KeyDownEvent(int keyCode, int register) {
+        public IContourGridEvents_KeyDownEvent(int keyCode, int shift) {
             this.keyCode = keyCode;
-            this.register = register;
+            this.shift = shift;
         }
     }
     
@@ -593,11 +593,11 @@ namespace AxCCubeX4 {
         
         public int keyCode;
 
-        public int register;
+        public int shift;
         
-        public IContourGridEvents_KeyUpEvent(int keyCode, int register) {
+        public IContourGridEvents_KeyUpEvent(int keyCode, int shift) {
             this.keyCode = keyCode;
-            this.register = register;
+            this.shift = shift;
         }
     }
     
@@ -809,23 +809,23 @@ namespace AxCCubeX4 {
             parent.RaiseOnBeforeMoveDimension(parent, e);
         }
         
-        public virtual void MouseDown(int button, int register, int x, int y) {
-            IContourGridEvents_MouseDownEvent e = new IContourGridEvents_MouseDownEvent(button, register, x, y);
+        public virtual void MouseDown(int button, int shift, int x, int y) {
+            IContourGridEvents_MouseDownEvent e = new IContourGridEvents_MouseDownEvent(button, shift, x, y);
             parent.RaiseOnMouseDownEvent(parent, e);
         }
         
-        public virtual void MouseMove(int register, int x, int y) {
-            IContourGridEvents_MouseMoveEvent e = new IContourGridEvents_MouseMoveEvent(register, x, y);
+        public virtual void MouseMove(int shift, int x, int y) {
+            IContourGridEvents_MouseMoveEvent e = new IContourGridEvents_MouseMoveEvent(shift, x, y);
             parent.RaiseOnMouseMoveEvent(parent, e);
         }
         
-        public virtual void MouseUp(int button, int register, int x, int y) {
-            IContourGridEvents_MouseUpEvent e = new IContourGridEvents_MouseUpEvent(button, register, x, y);
+        public virtual void MouseUp(int button, int shift, int x, int y) {
+            IContourGridEvents_MouseUpEvent e = new IContourGridEvents_MouseUpEvent(button, shift, x, y);
             parent.RaiseOnMouseUpEvent(parent, e);
         }
         
-        public virtual void KeyDown(int keyCode, int register) {
-            IContourGridEvents_KeyDownEvent e = new IContourGridEvents_KeyDownEvent(keyCode, register);
+        public virtual void KeyDown(int keyCode, int shift) {
+            IContourGridEvents_KeyDownEvent e = new IContourGridEvents_KeyDownEvent(keyCode, shift);
             parent.RaiseOnKeyDownEvent(parent, e);
         }
         
@@ -834,8 +834,8 @@ namespace AxCCubeX4 {
             parent.RaiseOnKeyPressEvent(parent, e);
         }
         
-        public virtual void KeyUp(int keyCode, int register) {
-            IContourGridEvents_KeyUpEvent e = new IContourGridEvents_KeyUpEvent(keyCode, register);
+        public virtual void KeyUp(int keyCode, int shift) {
+            IContourGridEvents_KeyUpEvent e = new IContourGridEvents_KeyUpEvent(keyCode, shift);
             parent.RaiseOnKeyUpEvent(parent, e);
         }
         
